@@ -43,7 +43,7 @@ public class CarUserControl : MonoBehaviour
 
 		if (isRacePressed)
 		{
-		
+			race = 1.0f;
 		}
 		if (isbrakePressed)
 		{
@@ -51,15 +51,15 @@ public class CarUserControl : MonoBehaviour
 		}
 		if (isSteerLeftPressed)
 		{
-		
+			steer = -1.0f;
 		}
 		if (isSteerRightPressed)
 		{
-		
+			steer = 1.0f;
 		}
 		if (!isbrakePressed && !isRacePressed)
 		{
-		
+			race = 0.0f;
 		}
 			
 	}
