@@ -28,6 +28,7 @@ public class CarUserControl : MonoBehaviour
 		// PlayerPrefs persist between sessions, so input saved by the last run is cleared here.
 		PlayerPrefs.SetFloat("race", 0.0f);
 		PlayerPrefs.SetFloat("steer", 0.0f);
+		PlayerPrefs.SetInt("wheeling", 0);
 	}
 
 
