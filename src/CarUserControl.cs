@@ -67,7 +67,6 @@ public class CarUserControl : MonoBehaviour
 
 	public void onPointerDownRaceButton()
 	{
-		float rate = 0.1f;
 
 		PlayerPrefs.SetFloat("race", 0.5f);
 		Debug.Log("value"+race);
